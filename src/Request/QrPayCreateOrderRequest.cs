@@ -1,0 +1,13 @@
+using Zentabex.Payment.Enum;
+using PaymentCenterClient;
+
+namespace Zentabex.Payment.Request
+{
+    public class QrPayCreateOrderRequest : CreateOrderRequestBase
+    {
+        /// <summary>
+        /// Selects which platform the QR code is made for.
+        /// </summary>
+        public TargetPlatform TargetPlatform { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Zentabex.Payment.Enum;
+
+namespace Zentabex.Payment.Request
+{
+    public class SwipeCardCreateOrderRequest : CreateOrderRequestBase
+    {
+        /// <summary>
+        /// The code read from the payer's device for a swipe payment.
+        /// </summary>
+        public string AuthCode { get; set; }
+    }
+}
