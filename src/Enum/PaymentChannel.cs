@@ -1,5 +1,3 @@
-using System;
-
 namespace Zentabex.Payment.Enum
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using Zentabex.Payment.Enum;
-using PaymentCenterClient;
 
 namespace Zentabex.Payment.Request
 {

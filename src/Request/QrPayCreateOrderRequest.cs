@@ -1,6 +1,3 @@
-using Zentabex.Payment.Enum;
-using PaymentCenterClient;
-
 namespace Zentabex.Payment.Request
 {
     public class QrPayCreateOrderRequest : CreateOrderRequestBase

@@ -1,5 +1,3 @@
-using PaymentCenterClient;
-
 namespace Zentabex.Payment.Request
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using Zentabex.Payment.Enum;
-
 namespace Zentabex.Payment.Request
 {
     public class SwipeCardCreateOrderRequest : CreateOrderRequestBase
